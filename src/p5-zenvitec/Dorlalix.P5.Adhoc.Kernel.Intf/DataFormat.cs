@@ -1,0 +1,10 @@
+namespace Dorlalix.P5.Adhoc.Kernel.Intf
+{
+    public enum DataFormat
+    {
+        dfText,
+        dfTable,
+        dfHtml,
+        dfTree
+    }
+}
