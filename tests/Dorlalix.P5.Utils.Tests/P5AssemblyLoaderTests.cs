@@ -36,6 +36,15 @@ namespace Dorlalix.P5.Utils.Tests
         }
 
         [Fact]
+        public void LoadFindsFileBesideLoader()
+        {
+            Assembly assembly = P5AssemblyLoader.Load("Dorlalix.P5.Adhoc.Kernel.Intf.dll");
+
+            Assert.NotNull(assembly);
+            Assert.Equal(loaderDirectory, Path.GetDirectoryName(assembly.Location));
+        }
+
+        [Fact]
         public void MissingOrInvalidFilesGiveNull()
         {
             File.WriteAllText("bad.dll", "not an assembly");

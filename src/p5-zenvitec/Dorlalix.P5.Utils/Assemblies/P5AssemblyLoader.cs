@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Utils.Assemblies
             if (rootPath.Scheme == "file")
             {
                 FileInfo xrcsFolder = new FileInfo(rootPath.LocalPath);
-                res = loadFrom(xrcsFolder.DirectoryName + "\\" + assemblyName);
+                res = loadFrom(xrcsFolder.DirectoryName + Path.DirectorySeparatorChar + assemblyName);
                 if (res != null)
                     return res;
             }
@@ -44,7 +44,7 @@ namespace Dorlalix.P5.Utils.Assemblies
 
             foreach (string dir in path.Split(';'))
             {
-                res = loadFrom(dir + "\\" + assemblyName);
+                res = loadFrom(dir + Path.DirectorySeparatorChar + assemblyName);
                 if (res != null)
                     return res;
             }
