@@ -32,8 +32,8 @@ namespace Dorlalix.P5.Utils.Assemblies
             Uri rootPath = new Uri(Assembly.GetExecutingAssembly().CodeBase);
             if (rootPath.Scheme == "file")
             {
-                FileInfo xrcsFolder = new FileInfo(rootPath.LocalPath);
-                res = loadFrom(xrcsFolder.DirectoryName + Path.DirectorySeparatorChar + assemblyName);
+                FileInfo rootFile = new FileInfo(rootPath.LocalPath);
+                res = loadFrom(rootFile.DirectoryName + Path.DirectorySeparatorChar + assemblyName);
                 if (res != null)
                     return res;
             }
